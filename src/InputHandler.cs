@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class InputHandler : MonoBehaviour {
+
+	public void Update () {
+		// Android reports the back key as KeyCode.Escape.
+		if (Input.GetKeyDown (KeyCode.Escape)) {
+			Application.Quit ();
+		}
+	}
+}
