@@ -2,6 +2,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public partial class BackgroundCameraHandler : MonoBehaviour {
+	Camera mainCamera;
+	GameObject canvas;
 
 	public void Start () {
 		mainCamera = GameObject.Find ("Main Camera").GetComponent<Camera>();

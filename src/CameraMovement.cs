@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class CameraMovement : MonoBehaviour {
+	float rotationX, rotationY;
 
 	public void Start () {
 		Input.gyro.enabled = true;

@@ -2,6 +2,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public partial class WebcamTextureProvider : MonoBehaviour {
+	public Texture ErrorTexture;
+	public Material ErrorMaterial;
 
 	public void Start () {
 		WebCamTexture backgroundCamera = new WebCamTexture();
